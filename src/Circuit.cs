@@ -328,7 +328,7 @@ namespace TuileEditor
 
                 // width holds the rectangle's angle in degrees.
                 float width = rect.Angle;
-                SizeF size = rect.Size;
+                SizeF size = new SizeF(rect.Size.Width, rect.Size.Height);
                 // Angles below -45 get 90 added and the sides swapped, so the rotation applied
                 // stays within 45 degrees of the axes.
                 if (rect.Angle < -45)

@@ -18,6 +18,15 @@ namespace TuileEditor
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
+            DrawNumber(e.Graphics, TuileId, ClientRectangle);
+        }
+
+        /// <summary>
+        /// Draws the id centred on the given rectangle while MainForm.Instance.ShowNumber is set;
+        /// UCBoard draws the placed tiles' ids with it too.
+        /// </summary>
+        public static void DrawNumber(Graphics graphics, string tuileId, Rectangle bounds)
+        {
             if (MainForm.Instance.ShowNumber)
             {
                 Font font = new Font("Arial", 32, FontStyle.Bold);
@@ -27,17 +36,17 @@ namespace TuileEditor
                     using (StringFormat format = new StringFormat())
                     using (Brush brush = new SolidBrush(Color.Red))
                     {
-                        SizeF strSize = e.Graphics.MeasureString(TuileId, font);
+                        SizeF strSize = graphics.MeasureString(tuileId, font);
 
                         // Centred from the measured size, then scaled 1.3 x 1.35 from that point,
                         // the same way HexWithNumber does it.
-                        e.Graphics.TranslateTransform((Width - strSize.Width)/2, (Height - strSize.Height)/2);
-                        p.AddString(TuileId, font.FontFamily, (int)font.Style, font.Size, this.ClientRectangle, format);
+                        graphics.TranslateTransform(bounds.X + (bounds.Width - strSize.Width)/2, bounds.Y + (bounds.Height - strSize.Height)/2);
+                        p.AddString(tuileId, font.FontFamily, (int)font.Style, font.Size, new Rectangle(Point.Empty, bounds.Size), format);
 
-                        e.Graphics.ScaleTransform(1.3f, 1.35f);
-                        e.Graphics.SmoothingMode = SmoothingMode.HighQuality;
-                        e.Graphics.DrawPath(pen, p);
-                        e.Graphics.FillPath(brush, p);
+                        graphics.ScaleTransform(1.3f, 1.35f);
+                        graphics.SmoothingMode = SmoothingMode.HighQuality;
+                        graphics.DrawPath(pen, p);
+                        graphics.FillPath(brush, p);
                     }
                 }
             }

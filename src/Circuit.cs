@@ -178,7 +178,7 @@ namespace TuileEditor
             {
                 title = Name;
             }
-            Image img = ToImage(withNumber, hires, false);
+            Image img = ToImage(withNumber, false, hires);
             Bitmap result;
             if (hires)
             {
@@ -385,7 +385,7 @@ namespace TuileEditor
                             gstate = gfx.Save();
                             gfx.TranslateTransform(minx + borderHeight, miny + borderHeight);
                             gfx.TranslateTransform((int)(maxx - minx) / 2, (int)(maxy - miny) / 2);
-                            gfx.RotateTransform(width + result.Width < result.Height ? -90 : 0);
+                            gfx.RotateTransform(width + (result.Width < result.Height ? -90 : 0));
                             gfx.TranslateTransform(-(int)(maxx - minx) / 2, -(int)(maxy - miny) / 2);
                             string tuileid = t.TuileId;
                             if (tuileid.IndexOf("-") > 0)

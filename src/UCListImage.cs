@@ -52,6 +52,8 @@ namespace TuileEditor
         public void SetTuiles(List<Tuile> tuiles)
         {
             flow.SuspendLayout();
+            // Back to the top: Mono loses the scroll bar when the boxes change while scrolled down.
+            flow.AutoScrollPosition = System.Drawing.Point.Empty;
             flow.Controls.Clear();
             foreach (Tuile t in tuiles)
             {

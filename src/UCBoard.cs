@@ -13,6 +13,9 @@ namespace TuileEditor
     /// </summary>
     public class UCBoard : UserControl
     {
+        /// <summary>
+        /// A hex's height on screen, in pixels; MainForm zooms in steps of 50.
+        /// </summary>
         public static int HexHeight = 150;
 
         public int deltaHexaCol { get; set; }

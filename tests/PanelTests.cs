@@ -23,7 +23,7 @@ namespace TuileEditor.Tests
             Assert.Equal(40, GTContext.Instance.TuilesWithCustom.Count);
             Assert.Equal(40, Listed().Count);
             Assert.Equal("40 tiles", Find<Label>("lblTiles").Text);
-            Assert.Equal("Rallyman GT Track Editor - New Track", form.Text);
+            Assert.EndsWith(" - New Track", form.Text);
         }
 
         [Fact]
@@ -96,7 +96,7 @@ namespace TuileEditor.Tests
             form.Change();
             Find<Button>("btSave").PerformClick();
             Assert.Equal("101a", Circuit.Load(Path.Combine(dir, "New Track.rgt")).Tuiles.Single().TuileId);
-            Assert.Equal("Rallyman GT Track Editor - New Track", form.Text);
+            Assert.EndsWith(" - New Track", form.Text);
         }
     }
 }

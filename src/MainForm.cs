@@ -20,7 +20,7 @@ namespace TuileEditor
         }
         public Button Trash { get { return btTrash; } }
         /// <summary>
-        /// Marks the track dirty. The title gains " *" until a save or open clears the flag.
+        /// Marks the track dirty. The title gains " *" until a save, open or new clears the flag.
         /// </summary>
         public void Change()
         {
@@ -65,6 +65,7 @@ namespace TuileEditor
             }
             // Offsets go back to 50 so a new track does not inherit the previous pan.
             circuit = new Circuit();
+            changesNotSave = false;
             ucBoard1.deltaHexaCol = 50;
             ucBoard1.deltaHexaRow = 50;
             Synchro();

@@ -352,9 +352,9 @@ namespace TuileEditor
                     gfx.Clear(Color.Transparent);
                     // GDI+ prepends each transform, so points go through these in reverse order:
                     // rect centre to the origin, rotate by -angle, then move to the bitmap's
-                    // centre. The border is added per tile.
+                    // centre plus the border.
                     gfx.ScaleTransform(ratio, ratio);
-                    gfx.TranslateTransform(size.Width / 2, size.Height / 2);
+                    gfx.TranslateTransform(size.Width / 2 + borderHeight, size.Height / 2 + borderHeight);
                     gfx.RotateTransform(-width);
                     gfx.TranslateTransform(-rect.Center.X, -rect.Center.Y);
                     foreach (Position t in Tuiles)
@@ -369,7 +369,7 @@ namespace TuileEditor
                         // Saved and restored per tile so one tile's rotation does not carry over
                         // to the next.
                         GraphicsState gstate = gfx.Save();
-                        gfx.TranslateTransform(minx + borderHeight, miny + borderHeight);
+                        gfx.TranslateTransform(minx, miny);
                         if (t.Orientation != 0)
                         {
                             // Rotates about the hex centre by 60 degrees per orientation step. The
@@ -383,7 +383,7 @@ namespace TuileEditor
                         if (withNumber)
                         {
                             gstate = gfx.Save();
-                            gfx.TranslateTransform(minx + borderHeight, miny + borderHeight);
+                            gfx.TranslateTransform(minx, miny);
                             gfx.TranslateTransform((int)(maxx - minx) / 2, (int)(maxy - miny) / 2);
                             gfx.RotateTransform(width + (result.Width < result.Height ? -90 : 0));
                             gfx.TranslateTransform(-(int)(maxx - minx) / 2, -(int)(maxy - miny) / 2);

@@ -59,6 +59,41 @@ namespace TuileEditor.Tests
         }
 
         [Fact]
+        public void The_print_margin_is_even_on_all_four_sides_of_a_track_that_is_not_level()
+        {
+            Circuit circuit = new Circuit();
+            circuit.Tuiles.Add(new Position() { X = 52, Y = 52, TuileId = "101b" });
+            circuit.Tuiles.Add(new Position() { X = 52, Y = 53, TuileId = "101a" });
+            circuit.Tuiles.Add(new Position() { X = 53, Y = 53, TuileId = "101b" });
+            Bitmap image = (Bitmap)circuit.TrackOnly(true, false, false, BackgroundChoice.White);
+            int left = image.Width, top = image.Height, right = 0, bottom = 0;
+            for (int x = 0; x < image.Width; x++)
+            {
+                for (int y = 0; y < image.Height; y++)
+                {
+                    if (image.GetPixel(x, y).ToArgb() != Color.White.ToArgb())
+                    {
+                        left = Math.Min(left, x);
+                        top = Math.Min(top, y);
+                        right = Math.Max(right, x);
+                        bottom = Math.Max(bottom, y);
+                    }
+                }
+            }
+            int[] margins = { left, image.Width - 1 - right, top, image.Height - 1 - bottom };
+            Assert.True(margins.Max() - margins.Min() <= 2, string.Join(" / ", margins));
+        }
+
+        [Fact]
+        public void A_custom_font_comes_from_its_file_with_the_asked_size_and_style()
+        {
+            Font font = Circuit.GetCustomFont("/usr/share/fonts/truetype/liberation/LiberationSans-Regular.ttf", 20, FontStyle.Bold);
+            Assert.Equal("Liberation Sans", font.FontFamily.Name);
+            Assert.Equal(20, font.Size);
+            Assert.True(font.Bold);
+        }
+
+        [Fact]
         public void The_export_dialog_shows_the_printed_size_and_refuses_an_empty_track()
         {
             using (MainForm form = new MainForm())

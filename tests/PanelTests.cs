@@ -98,5 +98,21 @@ namespace TuileEditor.Tests
             Assert.Equal("101a", Circuit.Load(Path.Combine(dir, "New Track.rgt")).Tuiles.Single().TuileId);
             Assert.EndsWith(" - New Track", form.Text);
         }
+
+        [Fact]
+        public void New_replaces_the_track_with_an_empty_one_and_recentres_the_board()
+        {
+            Circuit old = new Circuit();
+            old.Tuiles.Add(new Position() { X = 50, Y = 50, TuileId = "101a" });
+            form.circuit = old;
+            form.Synchro();
+            Find<Button>("btLeft").PerformClick();
+            Find<Button>("btTop").PerformClick();
+            Find<Button>("btNew").PerformClick();
+            Assert.NotSame(old, form.circuit);
+            Assert.Empty(form.circuit.Tuiles);
+            Assert.Equal(new[] { 50, 50 }, new[] { Board.deltaHexaRow, Board.deltaHexaCol });
+            Assert.EndsWith(" - New Track", form.Text);
+        }
     }
 }

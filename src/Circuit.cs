@@ -165,6 +165,7 @@ namespace TuileEditor
                 // track is stretched to the whole bitmap.
                 gfx.DrawImage(img, new Rectangle(0, 0, result.Width, result.Height));
             }
+            img.Dispose();
             return result;
         }
 
@@ -203,12 +204,13 @@ namespace TuileEditor
                 // The size starts at 32 (x5 in hi-res) and drops by one until the measured title
                 // fits titleRect.
                 Font titleFont = new Font("Arial", fontsize * (hires ? 5 : 1), FontStyle.Bold);
-                SizeF titleWidth = gfx.MeasureString(title, titleFont);
+                SizeF titleWidth = gfx.MeasureString(title.ToUpper(), titleFont);
                 while (titleWidth.Width > titleRect.Width || titleWidth.Height > titleRect.Height)
                 {
                     fontsize--;
-                    titleFont = new Font("Arial", fontsize * (hires ? 5 : 1));
-                    titleWidth = gfx.MeasureString(title, titleFont);
+                    titleFont.Dispose();
+                    titleFont = new Font("Arial", fontsize * (hires ? 5 : 1), FontStyle.Bold);
+                    titleWidth = gfx.MeasureString(title.ToUpper(), titleFont);
                 }
                 gfx.DrawString(title.ToUpper(), titleFont, brush, result.Width * 0.005f, 0);
 
@@ -219,6 +221,7 @@ namespace TuileEditor
                     // The author's right edge sits at 95% of the width, and the text box ends at
                     // 10.2% of the height.
                     gfx.DrawString(author, authorFont, brushBlack, result.Width * 0.95f - authorWidth.Width, result.Height * 0.102f - authorWidth.Height);
+                    authorFont.Dispose();
                 }
                 Pen gfxDashPen = new Pen(brush2);
                 float[] dashValues = { 10, 10 };
@@ -228,15 +231,20 @@ namespace TuileEditor
 
                 Rectangle circuitRect = new Rectangle((int)(result.Width * 0.01f), (int)(result.Height * 0.105f), (int)(result.Width * 0.7f), (int)(result.Height * 0.88f));
 
-                // The larger shrink factor makes the track fit both ways while keeping its aspect.
-                // For example, 3000 x 1500 into 1736 x 1538 gives ratio 1.728 and a 1736 x 868
-                // track, centred 335 px down.
-                float ratio = Math.Max(img.Width * 1f / circuitRect.Width, img.Height * 1f / circuitRect.Height);
+                // An empty track has no image, and its sheet has no track either.
+                if (img != null)
+                {
+                    // The larger shrink factor makes the track fit both ways while keeping its aspect.
+                    // For example, 3000 x 1500 into 1736 x 1538 gives ratio 1.728 and a 1736 x 868
+                    // track, centred 335 px down.
+                    float ratio = Math.Max(img.Width * 1f / circuitRect.Width, img.Height * 1f / circuitRect.Height);
 
-                float circuitWidth = img.Width / ratio;
-                float circuitHeight = img.Height / ratio;
-                Rectangle circuitReal = new Rectangle((int)(result.Width * 0.01f + (circuitRect.Width - circuitWidth) / 2), (int)(result.Height * 0.105f + (circuitRect.Height - circuitHeight) / 2), (int)circuitWidth, (int)circuitHeight);
-                gfx.DrawImage(img, circuitReal);
+                    float circuitWidth = img.Width / ratio;
+                    float circuitHeight = img.Height / ratio;
+                    Rectangle circuitReal = new Rectangle((int)(result.Width * 0.01f + (circuitRect.Width - circuitWidth) / 2), (int)(result.Height * 0.105f + (circuitRect.Height - circuitHeight) / 2), (int)circuitWidth, (int)circuitHeight);
+                    gfx.DrawImage(img, circuitReal);
+                    img.Dispose();
+                }
 
                 Brush brushInner = new SolidBrush(System.Drawing.ColorTranslator.FromHtml("#f2e5dd"));
                 gfx.FillRectangle(brushInner, new Rectangle((int)(result.Width * 0.75f), (int)(result.Height * 0.115f), (int)(result.Width * 0.2f), (int)(result.Height * 0.87f)));
@@ -269,6 +277,7 @@ namespace TuileEditor
                 while (measureString.Width * (doublecolumn ? 2 : 1) > innerRect.Width || measureString.Height * (tuilesgroupedaslist.Count / (doublecolumn ? 2 : 1) + 1) > innerRect.Height)
                 {
                     fntsize--;
+                    font.Dispose();
                     font = new Font("Arial", fntsize * (hires ? 5 : 1));
                     measureString = gfx.MeasureString("1 x 999a-1", font);
                     if (measureString.Width < innerRect.Width / 2.5)
@@ -290,6 +299,13 @@ namespace TuileEditor
                     gfx.DrawString(it.id, font, brush, innerRect.X + measureString.Width * column + nbwidth.Width, innerRect.Y + lineHeight * row);
                     i++;
                 }
+                titleFont.Dispose();
+                font.Dispose();
+                brush.Dispose();
+                brush2.Dispose();
+                brushBlack.Dispose();
+                brushInner.Dispose();
+                gfxDashPen.Dispose();
             }
 
             return result;
@@ -379,6 +395,7 @@ namespace TuileEditor
                             gfx.TranslateTransform(-(int)(maxx - minx) / 2, -(int)(maxy - miny) / 2);
                         }
                         gfx.DrawImage(imHex, new Rectangle(0, 0, (int)(maxx - minx), (int)(maxy - miny)));
+                        imHex.Dispose();
                         gfx.Restore(gstate);
                         if (withNumber)
                         {
@@ -394,6 +411,7 @@ namespace TuileEditor
                             }
                             imHex = HexWithNumber(tuileid);
                             gfx.DrawImage(imHex, new Rectangle(0, 0, (int)(maxx - minx), (int)(maxy - miny)));
+                            imHex.Dispose();
                         }
 
                         gfx.Restore(gstate);
@@ -444,6 +462,7 @@ namespace TuileEditor
                 }
 
             }
+            font.Dispose();
             return res;
         }
 

@@ -29,7 +29,7 @@ namespace TuileEditor
         {
             if (MainForm.Instance.ShowNumber)
             {
-                Font font = new Font("Arial", 32, FontStyle.Bold);
+                using (Font font = new Font("Arial", 32, FontStyle.Bold))
                 using (GraphicsPath p = new GraphicsPath())
                 {
                     using (Pen pen = new Pen(Color.Black, 2) { LineJoin = LineJoin.Round })

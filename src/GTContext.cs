@@ -57,9 +57,11 @@ namespace TuileEditor
                             // Cleared first so everything outside the hexagon clip stays
                             // transparent.
                             grfx.Clear(Color.Transparent);
-                            grfx.Clip = new Region(gp);
+                            grfx.SetClip(gp);
                             grfx.DrawImage(original, -34, -146);
                         }
+                        original.Dispose();
+                        gp.Dispose();
 
                         using (var ms = new MemoryStream())
                         {
@@ -82,12 +84,14 @@ namespace TuileEditor
                             g.PixelOffsetMode = PixelOffsetMode.HighQuality;
                             g.DrawImage(bmTarget, new Rectangle(0, 0, newImage.Width, newImage.Height), 0, 0, bmTarget.Width, bmTarget.Height, GraphicsUnit.Pixel);
                         }
+                        bmTarget.Dispose();
 
                         using (var ms = new MemoryStream())
                         {
                             newImage.Save(ms, ImageFormat.Png);
                             tuile.Thumb = ms.ToArray();
                         }
+                        newImage.Dispose();
 
                         tuilesWithCustom.Add(tuile);
                         HasCustom = true;

@@ -56,6 +56,7 @@ namespace TuileEditor.Tests
 
             Image sheet = circuit.FullTrackDescription(false, true, "Author", "");
             Assert.Equal(new Size(2480, 1748), sheet.Size);
+            Assert.Equal(new Size(2480, 1748), new Circuit().FullTrackDescription().Size);
         }
 
         [Fact]

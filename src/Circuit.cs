@@ -342,22 +342,19 @@ namespace TuileEditor
                 }
                 RotatedRect rect = Cv2.MinAreaRect(points.ToArray());
 
-                // width holds the rectangle's angle in degrees.
-                float width = rect.Angle;
+                float angle = rect.Angle;
                 SizeF size = new SizeF(rect.Size.Width, rect.Size.Height);
                 // Angles below -45 get 90 added and the sides swapped, so the rotation applied
                 // stays within 45 degrees of the axes.
                 if (rect.Angle < -45)
                 {
-                    width = width + 90;
+                    angle = angle + 90;
                     float temp = size.Width;
                     size.Width = size.Height;
                     size.Height = temp;
                 }
 
                 float neww = size.Width;
-
-                float ratio = neww / size.Width;
 
                 // Rectangle size plus a border on both sides. The extra 1 px on the height absorbs
                 // truncation.
@@ -369,9 +366,8 @@ namespace TuileEditor
                     // GDI+ prepends each transform, so points go through these in reverse order:
                     // rect centre to the origin, rotate by -angle, then move to the bitmap's
                     // centre plus the border.
-                    gfx.ScaleTransform(ratio, ratio);
                     gfx.TranslateTransform(size.Width / 2 + borderHeight, size.Height / 2 + borderHeight);
-                    gfx.RotateTransform(-width);
+                    gfx.RotateTransform(-angle);
                     gfx.TranslateTransform(-rect.Center.X, -rect.Center.Y);
                     foreach (Position t in Tuiles)
                     {
@@ -402,7 +398,7 @@ namespace TuileEditor
                             gstate = gfx.Save();
                             gfx.TranslateTransform(minx, miny);
                             gfx.TranslateTransform((int)(maxx - minx) / 2, (int)(maxy - miny) / 2);
-                            gfx.RotateTransform(width + (result.Width < result.Height ? -90 : 0));
+                            gfx.RotateTransform(angle + (result.Width < result.Height ? -90 : 0));
                             gfx.TranslateTransform(-(int)(maxx - minx) / 2, -(int)(maxy - miny) / 2);
                             string tuileid = t.TuileId;
                             if (tuileid.IndexOf("-") > 0)
@@ -436,7 +432,7 @@ namespace TuileEditor
         {
             int size = 320;
             Font font = new Font("Arial", size, FontStyle.Bold);
-            Image res = new Bitmap(1654, 1432, PixelFormat.Format32bppArgb);
+            Image res = new Bitmap(HiResHexWidth, HiResHexHeight, PixelFormat.Format32bppArgb);
             using (Graphics gfx = Graphics.FromImage(res))
             {
                 gfx.Clear(Color.Transparent);

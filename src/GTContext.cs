@@ -42,7 +42,7 @@ namespace TuileEditor
                         };
 
                         var original = Image.FromFile(file);
-                        var bmTarget = new Bitmap(1654, 1432, PixelFormat.Format32bppArgb);
+                        var bmTarget = new Bitmap(Circuit.HiResHexWidth, Circuit.HiResHexHeight, PixelFormat.Format32bppArgb);
 
                         var ratioH = 1.155028f;
                         // Same DPI as the source, so drawing at a point keeps the source at its
@@ -71,7 +71,7 @@ namespace TuileEditor
 
                         // Height is UCBoard.HexHeight and width is that times ratioH, both
                         // truncated to whole pixels.
-                        var newImage = new Bitmap((int) (UCBoard.HexHeight * ratioH), (int) UCBoard.HexHeight, PixelFormat.Format32bppArgb);
+                        var newImage = new Bitmap((int) (UCBoard.HexHeight * ratioH), UCBoard.HexHeight, PixelFormat.Format32bppArgb);
                         using (var g = Graphics.FromImage(newImage))
                         {
                             // Set the properties for the newly rendered high quality image

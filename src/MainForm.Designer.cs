@@ -13,7 +13,7 @@ namespace TuileEditor
         private Button btNew;
         private Button btZoomIn;
         private Button btZoomout;
-        private Button button4;
+        private Button btExport;
         private Button btOpen;
         private Button btTrash;
         private Button btShowNumber;
@@ -50,7 +50,7 @@ namespace TuileEditor
             this.btTrash = new System.Windows.Forms.Button();
             this.btZoomIn = new System.Windows.Forms.Button();
             this.btZoomout = new System.Windows.Forms.Button();
-            this.button4 = new System.Windows.Forms.Button();
+            this.btExport = new System.Windows.Forms.Button();
             this.btOpen = new System.Windows.Forms.Button();
             this.btNew = new System.Windows.Forms.Button();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
@@ -84,7 +84,7 @@ namespace TuileEditor
             this.splitContainer1.Panel1.Controls.Add(this.btTrash);
             this.splitContainer1.Panel1.Controls.Add(this.btZoomIn);
             this.splitContainer1.Panel1.Controls.Add(this.btZoomout);
-            this.splitContainer1.Panel1.Controls.Add(this.button4);
+            this.splitContainer1.Panel1.Controls.Add(this.btExport);
             this.splitContainer1.Panel1.Controls.Add(this.btOpen);
             this.splitContainer1.Panel1.Controls.Add(this.btNew);
             this.splitContainer1.Panel1.Controls.Add(this.ucBoard1);
@@ -214,17 +214,17 @@ namespace TuileEditor
             this.btZoomout.UseVisualStyleBackColor = true;
             this.btZoomout.Click += new System.EventHandler(this.btZoomout_Click);
             // 
-            // button4
+            // btExport
             // 
-            this.button4.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("button4.BackgroundImage")));
-            this.button4.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.button4.Location = new System.Drawing.Point(227, 3);
-            this.button4.Name = "button4";
-            this.button4.Size = new System.Drawing.Size(50, 50);
-            this.button4.TabIndex = 4;
-            this.toolTip1.SetToolTip(this.button4, "Export");
-            this.button4.UseVisualStyleBackColor = true;
-            this.button4.Click += new System.EventHandler(this.button4_Click);
+            this.btExport.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btExport.BackgroundImage")));
+            this.btExport.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btExport.Location = new System.Drawing.Point(227, 3);
+            this.btExport.Name = "btExport";
+            this.btExport.Size = new System.Drawing.Size(50, 50);
+            this.btExport.TabIndex = 4;
+            this.toolTip1.SetToolTip(this.btExport, "Export");
+            this.btExport.UseVisualStyleBackColor = true;
+            this.btExport.Click += new System.EventHandler(this.btExport_Click);
             // 
             // btOpen
             // 

@@ -77,14 +77,14 @@ namespace TuileEditor
             {
                 return;
             }
-            OpenFileDialog sfd = new OpenFileDialog();
-            sfd.Filter = "rallyman files (*.rgt)|*.rgt|All files (*.*)|*.*";
-            sfd.FilterIndex = 1;
-            sfd.RestoreDirectory = true;
+            OpenFileDialog ofd = new OpenFileDialog();
+            ofd.Filter = "rallyman files (*.rgt)|*.rgt|All files (*.*)|*.*";
+            ofd.FilterIndex = 1;
+            ofd.RestoreDirectory = true;
 
-            if (sfd.ShowDialog() == DialogResult.OK)
+            if (ofd.ShowDialog() == DialogResult.OK)
             {
-                circuit = Circuit.Load(sfd.FileName);
+                circuit = Circuit.Load(ofd.FileName);
                 changesNotSave = false;
                 ucBoard1.deltaHexaCol = 50;
                 ucBoard1.deltaHexaRow = 50;
@@ -229,7 +229,7 @@ namespace TuileEditor
         }
 
 
-        private void button4_Click(object sender, EventArgs e)
+        private void btExport_Click(object sender, EventArgs e)
         {
             new FormPrint() { StartPosition = FormStartPosition.CenterParent}.ShowDialog(this);
         }

@@ -34,7 +34,7 @@ namespace TuileEditor
             this.cbChampionship = new System.Windows.Forms.CheckBox();
             this.cbCore = new System.Windows.Forms.CheckBox();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.cbAll = new System.Windows.Forms.CheckBox();
+            this.cbOthers = new System.Windows.Forms.CheckBox();
             this.cbTriple = new System.Windows.Forms.CheckBox();
             this.cbDouble = new System.Windows.Forms.CheckBox();
             this.btCancel = new System.Windows.Forms.Button();
@@ -277,7 +277,7 @@ namespace TuileEditor
             // 
             // groupBox1
             // 
-            this.groupBox1.Controls.Add(this.cbAll);
+            this.groupBox1.Controls.Add(this.cbOthers);
             this.groupBox1.Controls.Add(this.cbTriple);
             this.groupBox1.Controls.Add(this.cbDouble);
             this.groupBox1.Location = new System.Drawing.Point(4, 29);
@@ -287,18 +287,18 @@ namespace TuileEditor
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "Lanes";
             // 
-            // cbAll
+            // cbOthers
             // 
-            this.cbAll.AutoSize = true;
-            this.cbAll.Checked = true;
-            this.cbAll.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.cbAll.Location = new System.Drawing.Point(240, 20);
-            this.cbAll.Name = "cbAll";
-            this.cbAll.Size = new System.Drawing.Size(57, 17);
-            this.cbAll.TabIndex = 2;
-            this.cbAll.Text = "Others";
-            this.cbAll.UseVisualStyleBackColor = true;
-            this.cbAll.CheckedChanged += new System.EventHandler(this.cbDouble_CheckedChanged);
+            this.cbOthers.AutoSize = true;
+            this.cbOthers.Checked = true;
+            this.cbOthers.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.cbOthers.Location = new System.Drawing.Point(240, 20);
+            this.cbOthers.Name = "cbOthers";
+            this.cbOthers.Size = new System.Drawing.Size(57, 17);
+            this.cbOthers.TabIndex = 2;
+            this.cbOthers.Text = "Others";
+            this.cbOthers.UseVisualStyleBackColor = true;
+            this.cbOthers.CheckedChanged += new System.EventHandler(this.cbDouble_CheckedChanged);
             // 
             // cbTriple
             // 
@@ -500,7 +500,7 @@ namespace TuileEditor
         private System.Windows.Forms.CheckBox cbCurve;
         private System.Windows.Forms.CheckBox cbStraight;
         private System.Windows.Forms.CheckBox cbDouble;
-        private System.Windows.Forms.CheckBox cbAll;
+        private System.Windows.Forms.CheckBox cbOthers;
         private System.Windows.Forms.CheckBox cbTriple;
         private System.Windows.Forms.Label lblTiles;
         private System.Windows.Forms.ImageList imageList1;

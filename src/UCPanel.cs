@@ -47,17 +47,17 @@ namespace TuileEditor
                 {
                     // Only matches of exactly three characters are used. "12", "1234" and "-12"
                     // are ignored, so text without such a number yields an empty list.
-                    var x = Regex.Matches(tbSearch.Text, @"-?\d+");
-                    foreach (var m in x)
+                    var matches = Regex.Matches(tbSearch.Text, @"-?\d+");
+                    foreach (var m in matches)
                     {
-                        var rest = m.ToString();
-                        if (rest.Length == 3)
+                        var number = m.ToString();
+                        if (number.Length == 3)
                         {
                             foreach (var item in all)
                             {
                                 // Substring match on Id. The list check stops a tile from being
                                 // added twice when several numbers match it.
-                                if (item.Id.Contains(rest) && !list.Contains(item))
+                                if (item.Id.Contains(number) && !list.Contains(item))
                                     list.Add(item);
                             }
                         }
@@ -67,7 +67,7 @@ namespace TuileEditor
                 {
                     // When Double, Triple and Others are all checked, or all unchecked, no lane
                     // filter applies and every tile is kept.
-                    if (!(cbDouble.Checked == cbTriple.Checked && cbTriple.Checked == cbAll.Checked))
+                    if (!(cbDouble.Checked == cbTriple.Checked && cbTriple.Checked == cbOthers.Checked))
                     {
                         if (cbDouble.Checked)
                         {
@@ -85,7 +85,7 @@ namespace TuileEditor
                                     list.Add(item);
                             }
                         }
-                        if (cbAll.Checked)
+                        if (cbOthers.Checked)
                         {
                             foreach (var item in all)
                             {
@@ -198,12 +198,12 @@ namespace TuileEditor
             bool b = true;
             // Acts as a toggle: if every filter is already checked, all are cleared; otherwise all
             // are checked. cbAlreadyUsed is left alone.
-            if (cbAll.Checked && cbChampionship.Checked && cbChicane.Checked && cbCore.Checked && cbDirt.Checked && cb110.Checked && cbClimb.Checked && cbCopilot.Checked && cbRx.Checked && cbCurve.Checked && cbDouble.Checked && cbKick.Checked && cbCustom.Checked && cbMultiple.Checked && cbSpecial.Checked && cbStraight.Checked && cbTeam.Checked && cbTriple.Checked && cbWorld.Checked)
+            if (cbOthers.Checked && cbChampionship.Checked && cbChicane.Checked && cbCore.Checked && cbDirt.Checked && cb110.Checked && cbClimb.Checked && cbCopilot.Checked && cbRx.Checked && cbCurve.Checked && cbDouble.Checked && cbKick.Checked && cbCustom.Checked && cbMultiple.Checked && cbSpecial.Checked && cbStraight.Checked && cbTeam.Checked && cbTriple.Checked && cbWorld.Checked)
             {
                 b = false;
             }
             cancelProgress = true;
-            cbAll.Checked = b;
+            cbOthers.Checked = b;
             cbChampionship.Checked = b;
             cbChicane.Checked = b;
             cbCore.Checked = b;

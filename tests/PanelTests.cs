@@ -7,7 +7,7 @@ namespace TuileEditor.Tests
 {
     public class PanelTests : FormTest
     {
-        private static readonly string[] Filters = { "cbDouble", "cbTriple", "cbAll", "cbCore", "cbChampionship", "cbWorld", "cbTeam", "cbKick", "cbCustom", "cbDirt", "cb110", "cbClimb", "cbCopilot", "cbRx", "cbStraight", "cbCurve", "cbSpecial", "cbChicane", "cbMultiple" };
+        private static readonly string[] Filters = { "cbDouble", "cbTriple", "cbOthers", "cbCore", "cbChampionship", "cbWorld", "cbTeam", "cbKick", "cbCustom", "cbDirt", "cb110", "cbClimb", "cbCopilot", "cbRx", "cbStraight", "cbCurve", "cbSpecial", "cbChicane", "cbMultiple" };
 
         private void Check(bool value, params string[] names)
         {
@@ -43,7 +43,7 @@ namespace TuileEditor.Tests
             Check(true, "cbTriple");
             Assert.Equal(19, Listed().Count);
             Assert.Contains("202a", Listed());
-            Check(false, "cbAll", "cbTriple");
+            Check(false, "cbOthers", "cbTriple");
             Assert.Equal(40, Listed().Count);
         }
 
